@@ -1,0 +1,12 @@
+namespace SyriTec.DataViewer.Common.Enums;
+
+/// <summary>
+/// Unknown is last and carries no explicit value.
+/// </summary>
+public enum FileImportType
+{
+    Event,
+    Realtime,
+    Trend,
+    Unknown
+}
