@@ -24,15 +24,13 @@ public static class DataPointExtensions
 
     public static TrendDataPoint Sum(this IEnumerable<TrendDataPoint> points, DateTime? eventDate = null)
     {
-        // Points with zero or negative weight are left out of min, max and mean.
+        // Points with zero or negative weight are left out of min, max, mean and weight.
         var validPoints = points.Where(o => o.Weight > 0);
         
         if (!validPoints.Any())
             return DataPointUtilities.EmptyTrendDataPoint();
         
-        // Total weight sums over all points, not just the valid ones, so negative weights lower it
-        // and can shift the mean.
-        var totalWeight = points.Sum(o => o.Weight);
+        var totalWeight = validPoints.Sum(o => o.Weight);
         // Weighted mean, e.g. weights 2 and 3 with means 10 and 20 give (20 + 60) / 5 = 16.
         var weighted_sum = validPoints.Sum(o => o.Weight * o.Mean);
         
