@@ -1,10 +1,18 @@
 using SyriTec.DataViewer.Common.Exceptions;
-using SyriTec.DataViewer.Common.UploaderModels;
 
 namespace SyriTec.DataViewer.Common.Tests;
 
 public class ExceptionTests
 {
+    [Fact]
+    public void DomainExceptionsCarryTheirMessages()
+    {
+        var overlapping = new OverlappingDataException("Full detail", "Overlap");
+
+        Assert.Equal(("Full detail", "Overlap"), (overlapping.Message, overlapping.ShortErrorMessage));
+        Assert.Equal("Out of range", new SeekingBoundsException("Out of range").Message);
+    }
+
     [Fact]
     public void IndexBusyExceptionNamesControllerAndSeriesEvenWithBraces()
     {
