@@ -23,8 +23,12 @@ public static class PlotDataUtils
         if (plotData.First().GetType() == typeof(TrendDataPoint))
         {
             // Zero-weight points are dropped before splitting, so their timestamps never bridge a
-            // gap. If every point has zero weight, the result is an empty outer list.
+            // gap. If every point has zero weight, the result is one empty run, as for an empty input.
             plotData = FilterZeroPoints(plotData);
+            if (plotData.Count == 0)
+            {
+                return new List<List<BulkDataPoint>> { new() };
+            }
         }
 
         var output = new List<List<BulkDataPoint>>();

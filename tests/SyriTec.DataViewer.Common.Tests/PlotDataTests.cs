@@ -57,5 +57,6 @@ public class PlotDataTests
     public void EmptyInputGivesOneEmptyRun()
     {
         Assert.Empty(Assert.Single(new List<BulkDataPoint>().SplitPlotData(Cutoff)));
+        Assert.Empty(Assert.Single(new List<BulkDataPoint> { Trend(0, weight: 0) }.SplitPlotData(Cutoff)));
     }
 }
