@@ -96,11 +96,11 @@ public static class PlotDataUtils
     {
         if (point.GetType() == typeof(TrendDataPoint))
         {
-            return WidenTrendPoint((TrendDataPoint)(object)point, widthTicks);
+            return WidenTrendPoint((TrendDataPoint)point, widthTicks);
         }
         else
         {
-            return WidenRealtimePoint((RealtimeDataPoint)(object)point, widthTicks);
+            return WidenRealtimePoint((RealtimeDataPoint)point, widthTicks);
         }
     }
 
