@@ -74,7 +74,7 @@ public static class PlotDataUtils
     /// Empty runs are skipped. A single-point run becomes two points so that it draws as a short
     /// segment rather than an invisible dot.
     /// </summary>
-    private static void WidenAndAdd(this List<List<BulkDataPoint>> plotDatas, List<BulkDataPoint> plotData, long cutoffDeltaTicks)
+    private static void WidenAndAdd(this List<List<BulkDataPoint>> plotDatas, List<BulkDataPoint> plotData, long widthTicks)
     {
         if (plotData.Count == 0)
         {
@@ -82,7 +82,7 @@ public static class PlotDataUtils
         }
         else if (plotData.Count == 1)
         {
-            plotData = plotData.First().WidenPoint(cutoffDeltaTicks);
+            plotData = plotData.First().WidenPoint(widthTicks);
         }
 
         plotDatas.Add(plotData);
