@@ -37,7 +37,7 @@ public static class DateTimeExtensions
 
         // The DateTime is read as local time in the zone to pick the offset in force at that
         // moment.
-        var utcOffsetString = (timeZone ?? DateTimeZone.Utc).GetUtcOffsetString(dateTime.ToInstant(timeZone));
+        var utcOffsetString = timeZone.GetUtcOffsetString(dateTime.ToInstant(timeZone));
 
         return dateTime.ToSyritecStringFormat(dateOnly, timeOnly) + " " + utcOffsetString;
     }
